@@ -30,7 +30,7 @@ public class MancalaAssets : IStoreAssets {
     public static VirtualCurrency GOLD = new VirtualCurrency(
 		"Gold",
 		"",
-		"gold"
+		GOLD_ITEM_ID
     );
     
     public const string support_pack_PRODUCT_ID = "support_pack";
@@ -43,7 +43,7 @@ public class MancalaAssets : IStoreAssets {
 		"Support the developer of the Mancala game",                   // description
 		"support_pack",                                                // item id
 		1,                                                             // number of currencies
-		"gold",                                                        // currency itemId
+		GOLD_ITEM_ID,                                                  // currency itemId
 		new PurchaseWithMarket(support_pack_PRODUCT_ID, 125)           // the way this virtual item is purchased
     );
     
